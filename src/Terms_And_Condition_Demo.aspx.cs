@@ -11,15 +11,15 @@ using System.Data.OleDb;
 
 public class Terms_And_Condition_Demo : System.Web.UI.Page, System.Web.SessionState.IRequiresSessionState
 {
-    protected ASP.onlineexamsystem_control_header1_ascx Header1_1;
+    protected UserControl Header1_1;
     protected Label lblMsg;
     protected Label Label26;
     protected Label lbl_canname;
-    protected ASP.onlineexamsystem_control_signout_ascx SignOut1;
+    protected UserControl SignOut1;
     protected CheckBox chkbtn_terms_n_conditions;
     protected Button btn_decline;
     protected Button btn_next;
-    protected ASP.onlineexamsystem_control_footer_ascx Footer1_1;
+    protected UserControl Footer1_1;
     protected HtmlForm form1;
 
     string conn = WRLJOB.GlobalConnection.common();
@@ -30,7 +30,7 @@ public class Terms_And_Condition_Demo : System.Web.UI.Page, System.Web.SessionSt
     }
     protected void lnkbtn_SignOut_Click(object sender, EventArgs e)
     {
-
+        btn_decline_Click(sender, e);
     }
 
     protected void btn_decline_Click(object sender, EventArgs e)
