@@ -9,7 +9,7 @@ using System.Data.SqlClient;
 using System.Data.OleDb;
 
 
-public class Terms_And_Condition_Demo : System.Web.UI.Page, System.Web.SessionState.IRequiresSessionState
+public class Terms_And_Condition_Demo : System.Web.UI.Page
 {
     protected UserControl Header1_1;
     protected Label lblMsg;
