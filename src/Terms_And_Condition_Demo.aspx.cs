@@ -45,6 +45,9 @@ public class Terms_And_Condition_Demo : System.Web.UI.Page
     }
     protected void chkbtn_terms_n_conditions_CheckedChanged(object sender, EventArgs e)
     {
-        btn_next.Enabled = true;
+        if (chkbtn_terms_n_conditions.Checked)
+            btn_next.Enabled = true;
+        else
+            btn_next.Enabled = false;
     }
 }

@@ -14,6 +14,8 @@ home='^Location: http://www.jobportal.example/Job/Home.aspx'
 grep -q '"Next" disabled' 0; c open
 post 0 "__EVENTTARGET=chkbtn_terms_n_conditions&chkbtn_terms_n_conditions=on" 1 >/dev/null
 grep -q '"Next" id' 1; c accept
+post 1 __EVENTTARGET=chkbtn_terms_n_conditions 2 >/dev/null
+grep -q '"Next" disabled' 2; c uncheck
 post 1 btn_next=Next | grep -q "Exam_Session_Demo.aspx?$q"; c next
 post 0 btn_decline=Decline | grep -q "$home"; c decline
 post 0 __EVENTTARGET=lnkbtn_SignOut | grep -q "$home"; c 'sign out'
